@@ -12,7 +12,7 @@ namespace TORTELIO
         {
             // Postfix runs after DealtDamage; playerID is zero-based, so +1 logs players from one;
             // magnitude collapses the damage vector.
-            Debug.Log($"[{"TORTELIO"}] Player {damagedPlayer.playerID + 1} took {damage.magnitude} damage");
+            Debug.Log($"[TORTELIO] Player {damagedPlayer.playerID + 1} took {damage.magnitude} damage");
         }
     }
 }
